@@ -16,14 +16,13 @@ namespace Web.Highlighting {
             string link = "<link type=\"text/css\" rel=\"stylesheet\" href=\"{css}\"></link>";
             string scriptclip = @"<script>$(document).ready(function () {SyntaxHighlighter.config.clipboardSwf = '{swf}';SyntaxHighlighter.all();});</script>";
 
-            string str = s.Replace("{js}", Storage.Paths.WebURL(@"~/plug/SyntaxHighlighter/jquery-1.7.2.min.js"))
+            return s.Replace("{js}", Storage.Paths.WebURL(@"~/plug/SyntaxHighlighter/jquery-1.7.2.min.js"))
                 + link.Replace("{css}", Storage.Paths.WebURL(@"~/css/lib/site.css"))
                 + link.Replace("{css}", Storage.Paths.WebURL(@"~/css/lib/table.css"))
                 + s.Replace("{js}", Storage.Paths.WebURL(@"~/plug/SyntaxHighlighter/brush.js"))
                 + link.Replace("{css}", Storage.Paths.WebURL(@"~/plug/SyntaxHighlighter/shCore.css"))
                 + link.Replace("{css}", Storage.Paths.WebURL("~/plug/SyntaxHighlighter/shThemeDefault.css"))
                 + scriptclip.Replace("{swf}", Storage.Paths.WebURL(@"~/plug/SyntaxHighlighter/clipboard.swf"));
-            return str;
 
         }
     }
